@@ -1,6 +1,5 @@
 using ZalleDor;
 using System.Collections.Generic;
-using System.Net.Http;
 
 namespace ZalleDor
 {

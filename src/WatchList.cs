@@ -1,7 +1,6 @@
 using ZalleDor;
 using System;
 using System.Collections.Generic;
-using System.Net.Http;
 using System.Windows.Forms;
 
 namespace ZalleDor
